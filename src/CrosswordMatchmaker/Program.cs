@@ -12,11 +12,11 @@ namespace CrosswordMatchmaker
         {
             sr = new System.IO.StreamReader("cedt.dic");
             dic = new List<string>();
-            string count;
+            string word;
             Console.Write("Loading Dictionary...");
-            while ((count = getWord()) != null)
+            while ((word = getWord()) != null)
             {
-                dic.Add(count);
+                dic.Add(word);
             }
             Console.WriteLine("\rDictionary Loaded.      ");
             Console.WriteLine("Type in combo. \r\nType in exit to quit.");
