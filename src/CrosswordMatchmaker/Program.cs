@@ -36,7 +36,7 @@ namespace CrosswordMatchmaker
             }
 
         }
-        private static bool isMatch (string ins, string var)
+        private static bool isMatch (string ins, string word)
         {
             for(int i=0; i < ins.Length; i++)
             {
@@ -44,7 +44,7 @@ namespace CrosswordMatchmaker
                 {
                     continue;
                 }
-                else if (var[i] != ins[i])
+                else if (word[i] != ins[i])
                     return false;
             }
             return true;
